@@ -1,0 +1,240 @@
+namespace ScreenBackTrackerServer {
+    partial class FormIPCamera {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent() {
+            this.label1 = new System.Windows.Forms.Label();
+            this.btn_Cancel = new System.Windows.Forms.Button();
+            this.btn_OK = new System.Windows.Forms.Button();
+            this.txb_Url = new System.Windows.Forms.MaskedTextBox();
+            this.checkBox_IsAuth = new System.Windows.Forms.CheckBox();
+            this.txb_UserNamePsw = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.checkBoxUseUDP = new System.Windows.Forms.CheckBox();
+            this.comboBoxBrands = new System.Windows.Forms.ComboBox();
+            this.comboBoxModels = new System.Windows.Forms.ComboBox();
+            this.comboBoxVR = new System.Windows.Forms.ComboBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.button1 = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(12, 42);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(72, 13);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "Video Source";
+            // 
+            // btn_Cancel
+            // 
+            this.btn_Cancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btn_Cancel.Location = new System.Drawing.Point(137, 234);
+            this.btn_Cancel.Name = "btn_Cancel";
+            this.btn_Cancel.Size = new System.Drawing.Size(75, 23);
+            this.btn_Cancel.TabIndex = 8;
+            this.btn_Cancel.Text = "Cancel";
+            this.btn_Cancel.UseVisualStyleBackColor = true;
+            this.btn_Cancel.Click += new System.EventHandler(this.btn_Cancel_Click);
+            // 
+            // btn_OK
+            // 
+            this.btn_OK.Location = new System.Drawing.Point(29, 234);
+            this.btn_OK.Name = "btn_OK";
+            this.btn_OK.Size = new System.Drawing.Size(75, 23);
+            this.btn_OK.TabIndex = 7;
+            this.btn_OK.Text = "OK";
+            this.btn_OK.UseVisualStyleBackColor = true;
+            this.btn_OK.Click += new System.EventHandler(this.btn_OK_Click);
+            // 
+            // txb_Url
+            // 
+            this.txb_Url.Location = new System.Drawing.Point(29, 65);
+            this.txb_Url.Mask = "CCC.CCC.CCC.CCC://000.000.000.000:00000/0000000";
+            this.txb_Url.Name = "txb_Url";
+            this.txb_Url.Size = new System.Drawing.Size(183, 20);
+            this.txb_Url.TabIndex = 1;
+            this.txb_Url.SelectionLength = 1;
+            this.txb_Url.SelectionStart = 0;
+
+            // 
+            // checkBox_IsAuth
+            // 
+            this.checkBox_IsAuth.AutoSize = true;
+            this.checkBox_IsAuth.Location = new System.Drawing.Point(29, 158);
+            this.checkBox_IsAuth.Name = "checkBox_IsAuth";
+            this.checkBox_IsAuth.Size = new System.Drawing.Size(197, 17);
+            this.checkBox_IsAuth.TabIndex = 5;
+            this.checkBox_IsAuth.Text = "User Name or Password is required";
+            this.checkBox_IsAuth.UseVisualStyleBackColor = true;
+            // 
+            // txb_UserNamePsw
+            // 
+            this.txb_UserNamePsw.Location = new System.Drawing.Point(29, 181);
+            this.txb_UserNamePsw.Name = "txb_UserNamePsw";
+            this.txb_UserNamePsw.Size = new System.Drawing.Size(183, 20);
+            this.txb_UserNamePsw.TabIndex = 6;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(12, 168);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(125, 13);
+            this.label2.TabIndex = 1;
+            this.label2.Text = "User Name & Password";
+            // 
+            // checkBoxUseUDP
+            // 
+            this.checkBoxUseUDP.AutoSize = true;
+            this.checkBoxUseUDP.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.checkBoxUseUDP.Location = new System.Drawing.Point(29, 108);
+            this.checkBoxUseUDP.Name = "checkBoxUseUDP";
+            this.checkBoxUseUDP.Size = new System.Drawing.Size(73, 17);
+            this.checkBoxUseUDP.TabIndex = 2;
+            this.checkBoxUseUDP.Text = "Use UDP";
+            this.checkBoxUseUDP.UseVisualStyleBackColor = true;
+            this.checkBoxUseUDP.CheckedChanged += new System.EventHandler(this.checkBoxUseUDP_CheckedChanged);
+            // 
+            // comboBoxBrands
+            // 
+            this.comboBoxBrands.Enabled = false;
+            this.comboBoxBrands.Location = new System.Drawing.Point(29, 247);
+            this.comboBoxBrands.Name = "comboBoxBrands";
+            this.comboBoxBrands.Size = new System.Drawing.Size(183, 21);
+            this.comboBoxBrands.TabIndex = 3;
+            this.comboBoxBrands.SelectedIndexChanged += new System.EventHandler(this.comboBoxBrands_SelectedIndexChanged);
+            // 
+            // comboBoxModels
+            // 
+            this.comboBoxModels.Enabled = false;
+            this.comboBoxModels.Location = new System.Drawing.Point(29, 288);
+            this.comboBoxModels.Name = "comboBoxModels";
+            this.comboBoxModels.Size = new System.Drawing.Size(183, 21);
+            this.comboBoxModels.TabIndex = 4;
+            this.comboBoxModels.SelectedIndexChanged += new System.EventHandler(this.comboBoxModels_SelectedIndexChanged);
+            // 
+            // comboBoxVR
+            // 
+            this.comboBoxVR.Enabled = false;
+            this.comboBoxVR.Location = new System.Drawing.Point(29, 328);
+            this.comboBoxVR.Name = "comboBoxVR";
+            this.comboBoxVR.Size = new System.Drawing.Size(183, 21);
+            this.comboBoxVR.TabIndex = 5;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(12, 232);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(35, 13);
+            this.label3.TabIndex = 1;
+            this.label3.Text = "Brand";
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(12, 272);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(36, 13);
+            this.label4.TabIndex = 1;
+            this.label4.Text = "Model";
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(12, 310);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(135, 13);
+            this.label5.TabIndex = 1;
+            this.label5.Text = "Video Resolution && Rotate";
+            // 
+            // button1
+            // 
+            this.button1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.button1.Location = new System.Drawing.Point(186, 106);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(26, 23);
+            this.button1.TabIndex = 3;
+            this.button1.Text = "?";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            // 
+            // FormIPCamera
+            // 
+            this.AcceptButton = this.btn_OK;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.btn_Cancel;
+            this.ClientSize = new System.Drawing.Size(238, 283);
+            this.ControlBox = false;
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.comboBoxVR);
+            this.Controls.Add(this.comboBoxModels);
+            this.Controls.Add(this.comboBoxBrands);
+            this.Controls.Add(this.checkBoxUseUDP);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.txb_UserNamePsw);
+            this.Controls.Add(this.checkBox_IsAuth);
+            this.Controls.Add(this.txb_Url);
+            this.Controls.Add(this.btn_OK);
+            this.Controls.Add(this.btn_Cancel);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.button1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FormIPCamera";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "IP Camera";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Button btn_Cancel;
+        private System.Windows.Forms.Button btn_OK;
+        private System.Windows.Forms.MaskedTextBox txb_Url;
+        private System.Windows.Forms.CheckBox checkBox_IsAuth;
+        private System.Windows.Forms.TextBox txb_UserNamePsw;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.CheckBox checkBoxUseUDP;
+        private System.Windows.Forms.ComboBox comboBoxBrands;
+        private System.Windows.Forms.ComboBox comboBoxModels;
+        private System.Windows.Forms.ComboBox comboBoxVR;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Button button1;
+    }
+}
