@@ -130,8 +130,8 @@ namespace ScreenBackTrackerServer
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
-            textBox3.Enabled = (checkBox1.Checked);
-            textBox4.Enabled = (checkBox1.Checked);
+            txb_UserNamePsw.Enabled = (checkBox_IsAuth.Checked);
+            textBox4.Enabled = (checkBox_IsAuth.Checked);
         }
     }
 }

@@ -23,6 +23,7 @@ namespace ScreenBackTrackerServer {
         /// the contents of this method with the code editor.
         /// </summary>
         private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
             this.label1 = new System.Windows.Forms.Label();
             this.btn_Cancel = new System.Windows.Forms.Button();
             this.btn_OK = new System.Windows.Forms.Button();
@@ -38,12 +39,23 @@ namespace ScreenBackTrackerServer {
             this.label4 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.button1 = new System.Windows.Forms.Button();
+            this.textBox4 = new System.Windows.Forms.TextBox();
+            this.textBox5 = new System.Windows.Forms.TextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.timerUpdateONVIFImage = new System.Windows.Forms.Timer(this.components);
+            this.tabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
             // 
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 42);
+            this.label1.Location = new System.Drawing.Point(12, 56);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(72, 13);
             this.label1.TabIndex = 0;
@@ -52,17 +64,17 @@ namespace ScreenBackTrackerServer {
             // btn_Cancel
             // 
             this.btn_Cancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btn_Cancel.Location = new System.Drawing.Point(137, 234);
+            this.btn_Cancel.Location = new System.Drawing.Point(137, 543);
             this.btn_Cancel.Name = "btn_Cancel";
             this.btn_Cancel.Size = new System.Drawing.Size(75, 23);
             this.btn_Cancel.TabIndex = 8;
             this.btn_Cancel.Text = "Cancel";
             this.btn_Cancel.UseVisualStyleBackColor = true;
-            this.btn_Cancel.Click += new System.EventHandler(this.btn_Cancel_Click);
+            this.btn_Cancel.Click += new System.EventHandler(this.Cancel_Click);
             // 
             // btn_OK
             // 
-            this.btn_OK.Location = new System.Drawing.Point(29, 234);
+            this.btn_OK.Location = new System.Drawing.Point(29, 543);
             this.btn_OK.Name = "btn_OK";
             this.btn_OK.Size = new System.Drawing.Size(75, 23);
             this.btn_OK.TabIndex = 7;
@@ -72,8 +84,7 @@ namespace ScreenBackTrackerServer {
             // 
             // txb_Url
             // 
-            this.txb_Url.Location = new System.Drawing.Point(29, 65);
-            this.txb_Url.Mask = "CCC.CCC.CCC.CCC://000.000.000.000:00000/0000000";
+            this.txb_Url.Location = new System.Drawing.Point(29, 72);
             this.txb_Url.Name = "txb_Url";
             this.txb_Url.Size = new System.Drawing.Size(183, 20);
             this.txb_Url.TabIndex = 1;
@@ -84,16 +95,18 @@ namespace ScreenBackTrackerServer {
             // checkBox_IsAuth
             // 
             this.checkBox_IsAuth.AutoSize = true;
-            this.checkBox_IsAuth.Location = new System.Drawing.Point(29, 158);
+            this.checkBox_IsAuth.Location = new System.Drawing.Point(29, 128);
             this.checkBox_IsAuth.Name = "checkBox_IsAuth";
             this.checkBox_IsAuth.Size = new System.Drawing.Size(197, 17);
             this.checkBox_IsAuth.TabIndex = 5;
             this.checkBox_IsAuth.Text = "User Name or Password is required";
             this.checkBox_IsAuth.UseVisualStyleBackColor = true;
+            this.checkBox_IsAuth.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
             // 
             // txb_UserNamePsw
             // 
-            this.txb_UserNamePsw.Location = new System.Drawing.Point(29, 181);
+            this.txb_UserNamePsw.Enabled = false;
+            this.txb_UserNamePsw.Location = new System.Drawing.Point(29, 168);
             this.txb_UserNamePsw.Name = "txb_UserNamePsw";
             this.txb_UserNamePsw.Size = new System.Drawing.Size(183, 20);
             this.txb_UserNamePsw.TabIndex = 6;
@@ -101,7 +114,7 @@ namespace ScreenBackTrackerServer {
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(12, 168);
+            this.label2.Location = new System.Drawing.Point(12, 152);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(125, 13);
             this.label2.TabIndex = 1;
@@ -111,7 +124,7 @@ namespace ScreenBackTrackerServer {
             // 
             this.checkBoxUseUDP.AutoSize = true;
             this.checkBoxUseUDP.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.checkBoxUseUDP.Location = new System.Drawing.Point(29, 108);
+            this.checkBoxUseUDP.Location = new System.Drawing.Point(29, 100);
             this.checkBoxUseUDP.Name = "checkBoxUseUDP";
             this.checkBoxUseUDP.Size = new System.Drawing.Size(73, 17);
             this.checkBoxUseUDP.TabIndex = 2;
@@ -122,7 +135,7 @@ namespace ScreenBackTrackerServer {
             // comboBoxBrands
             // 
             this.comboBoxBrands.Enabled = false;
-            this.comboBoxBrands.Location = new System.Drawing.Point(29, 247);
+            this.comboBoxBrands.Location = new System.Drawing.Point(17, 22);
             this.comboBoxBrands.Name = "comboBoxBrands";
             this.comboBoxBrands.Size = new System.Drawing.Size(183, 21);
             this.comboBoxBrands.TabIndex = 3;
@@ -131,7 +144,7 @@ namespace ScreenBackTrackerServer {
             // comboBoxModels
             // 
             this.comboBoxModels.Enabled = false;
-            this.comboBoxModels.Location = new System.Drawing.Point(29, 288);
+            this.comboBoxModels.Location = new System.Drawing.Point(17, 64);
             this.comboBoxModels.Name = "comboBoxModels";
             this.comboBoxModels.Size = new System.Drawing.Size(183, 21);
             this.comboBoxModels.TabIndex = 4;
@@ -140,7 +153,7 @@ namespace ScreenBackTrackerServer {
             // comboBoxVR
             // 
             this.comboBoxVR.Enabled = false;
-            this.comboBoxVR.Location = new System.Drawing.Point(29, 328);
+            this.comboBoxVR.Location = new System.Drawing.Point(17, 106);
             this.comboBoxVR.Name = "comboBoxVR";
             this.comboBoxVR.Size = new System.Drawing.Size(183, 21);
             this.comboBoxVR.TabIndex = 5;
@@ -148,7 +161,7 @@ namespace ScreenBackTrackerServer {
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(12, 232);
+            this.label3.Location = new System.Drawing.Point(3, 6);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(35, 13);
             this.label3.TabIndex = 1;
@@ -157,7 +170,7 @@ namespace ScreenBackTrackerServer {
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(12, 272);
+            this.label4.Location = new System.Drawing.Point(3, 48);
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.Size(36, 13);
             this.label4.TabIndex = 1;
@@ -166,7 +179,7 @@ namespace ScreenBackTrackerServer {
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(12, 310);
+            this.label5.Location = new System.Drawing.Point(3, 90);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(135, 13);
             this.label5.TabIndex = 1;
@@ -175,7 +188,7 @@ namespace ScreenBackTrackerServer {
             // button1
             // 
             this.button1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button1.Location = new System.Drawing.Point(186, 106);
+            this.button1.Location = new System.Drawing.Point(186, 97);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(26, 23);
             this.button1.TabIndex = 3;
@@ -183,20 +196,90 @@ namespace ScreenBackTrackerServer {
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
+            // textBox4
+            // 
+            this.textBox4.Enabled = false;
+            this.textBox4.Location = new System.Drawing.Point(29, 194);
+            this.textBox4.Name = "textBox4";
+            this.textBox4.Size = new System.Drawing.Size(183, 20);
+            this.textBox4.TabIndex = 6;
+            this.textBox4.UseSystemPasswordChar = true;
+            // 
+            // textBox5
+            // 
+            this.textBox5.Location = new System.Drawing.Point(29, 28);
+            this.textBox5.Name = "textBox5";
+            this.textBox5.Size = new System.Drawing.Size(183, 20);
+            this.textBox5.TabIndex = 0;
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(12, 12);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(72, 13);
+            this.label6.TabIndex = 0;
+            this.label6.Text = "Display Name";
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Location = new System.Drawing.Point(12, 222);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 1;
+            this.tabControl1.Size = new System.Drawing.Size(214, 166);
+            this.tabControl1.TabIndex = 6;
+            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.Controls.Add(this.label5);
+            this.tabPage1.Controls.Add(this.label4);
+            this.tabPage1.Controls.Add(this.label3);
+            this.tabPage1.Controls.Add(this.comboBoxVR);
+            this.tabPage1.Controls.Add(this.comboBoxModels);
+            this.tabPage1.Controls.Add(this.comboBoxBrands);
+            this.tabPage1.Location = new System.Drawing.Point(4, 22);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage1.Size = new System.Drawing.Size(206, 140);
+            this.tabPage1.TabIndex = 0;
+            this.tabPage1.Text = "Camera Model";
+            this.tabPage1.UseVisualStyleBackColor = true;
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Location = new System.Drawing.Point(4, 22);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage2.Size = new System.Drawing.Size(206, 140);
+            this.tabPage2.TabIndex = 1;
+            this.tabPage2.Text = "Direct URL";
+            this.tabPage2.UseVisualStyleBackColor = true;
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.Location = new System.Drawing.Point(29, 396);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(183, 137);
+            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pictureBox1.TabIndex = 7;
+            this.pictureBox1.TabStop = false;
+            // 
             // FormIPCamera
             // 
             this.AcceptButton = this.btn_OK;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btn_Cancel;
-            this.ClientSize = new System.Drawing.Size(238, 283);
+            this.ClientSize = new System.Drawing.Size(238, 600);
             this.ControlBox = false;
-            this.Controls.Add(this.label5);
-            this.Controls.Add(this.label4);
-            this.Controls.Add(this.label3);
-            this.Controls.Add(this.comboBoxVR);
-            this.Controls.Add(this.comboBoxModels);
-            this.Controls.Add(this.comboBoxBrands);
+            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.tabControl1);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.textBox5);
+            this.Controls.Add(this.textBox4);
             this.Controls.Add(this.checkBoxUseUDP);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.txb_UserNamePsw);
@@ -214,6 +297,11 @@ namespace ScreenBackTrackerServer {
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "IP Camera";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormIPCamera_FormClosing);
+            this.tabControl1.ResumeLayout(false);
+            this.tabPage1.ResumeLayout(false);
+            this.tabPage1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -236,5 +324,13 @@ namespace ScreenBackTrackerServer {
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.TextBox textBox4;
+        private System.Windows.Forms.TextBox textBox5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.Timer timerUpdateONVIFImage;
     }
 }

@@ -1,5 +1,9 @@
 using AForge.Video.VFW;
 
+using System;
+using System.Collections;
+using System.Drawing;
+
 using System.IO;
 using System.Drawing.Text;
 using System.Drawing.Imaging;
@@ -21,6 +25,129 @@ namespace ScreenBackTrackerServer
 {
     public partial class FormIPCamera : Form
     {
+        private ArrayList ArrayListOfSuffixesMJPEG = new ArrayList();
+        private ArrayList ArrayListOfSuffixesJPEG = new ArrayList();
+        private bool bProcessedAutomaticDetectionURLs = false;
+        private bool bFormClosing = false;
+        private bool bCameraWasPreviewedsuccessfully = false;
+        private bool bUseUDP = false;
+        private IPCameraType WebCamIPTypeOfCamera = IPCameraType.ipcMJPEG;
+        private ONVIFController m_ONVIF_Controller = null;
+        private string sIPCameraURL = "";
+        private string sURLSuffix = "";
+        private string sIP = "";
+        private string sPort = "";
+        private string sUsername = "";
+        private string sPassword = "";
+        private int iPictureW;
+        private int iPictureH;
+        private int iPictureSizeW;
+        private int iPictureSizeH;
+
+        public FormIPCamera()
+        {
+            InitializeComponent();
+            Fill_List_Of_Brands();
+            // A missing list file leaves bProcessedAutomaticDetectionURLs unset; the dialog still
+            // opens.
+            try
+            {
+                Fill_Automatic_Detection_URLs();
+            }
+            catch (IOException) { }
+        }
+
+        /// <summary>
+        /// Previews the camera by grabbing one frame through RTSPStream, then adds it. Page 1 grabs
+        /// the URL as typed; page 0 tries the address with each MJPEG ending, then each JPEG ending,
+        /// and the first that gives an image wins.
+        /// </summary>
+        private void btn_OK_Click(object sender, EventArgs e)
+        {
+            bCameraWasPreviewedsuccessfully = false;
+            string sAddress = txb_Url.Text.Trim();
+            ArrayList Suffixes = new ArrayList();
+            ArrayList Types = new ArrayList();
+            if (tabControl1.SelectedIndex == 1)
+            {
+                Suffixes.Add("");
+                Types.Add(sAddress.StartsWith("rtsp://") ? IPCameraType.ipcRTSP : IPCameraType.ipcMJPEG);
+            }
+            else
+            {
+                foreach (string Suffix in ArrayListOfSuffixesMJPEG)
+                {
+                    Suffixes.Add(Suffix);
+                    Types.Add(IPCameraType.ipcMJPEG);
+                }
+                foreach (string Suffix in ArrayListOfSuffixesJPEG)
+                {
+                    Suffixes.Add(Suffix);
+                    Types.Add(IPCameraType.ipcJPEG);
+                }
+            }
+
+            Uri Address;
+            if (Uri.TryCreate(sAddress, UriKind.Absolute, out Address))
+            {
+                RTSPStream Stream = new RTSPStream();
+                Stream.s_IP = Address.Host;
+                Stream.s_Port = Address.Port.ToString();
+                Stream.Start();
+                for (int i = 0; i < Suffixes.Count && !bCameraWasPreviewedsuccessfully; i++)
+                {
+                    string sURL = sAddress + Suffixes[i];
+                    if (checkBox_IsAuth.Checked)
+                    {
+                        sURL = Address.Scheme + "://" + Uri.EscapeDataString(txb_UserNamePsw.Text) + ":" + Uri.EscapeDataString(textBox4.Text) + "@" + sURL.Substring(Address.Scheme.Length + 3);
+                    }
+                    // ffmpeg's RTSP client takes the transport from the URL's ?udp or ?tcp option.
+                    if (Address.Scheme == "rtsp")
+                    {
+                        sURL += (sURL.Contains("?") ? "&" : "?") + (bUseUDP ? "udp" : "tcp");
+                    }
+                    Stream.s_URL = sURL;
+                    Stream.Grab_Image_From_RTSP_Stream();
+                    if (File.Exists(Stream.s_Path_To_Image))
+                    {
+                        pictureBox1.Image = Image.FromFile(Stream.s_Path_To_Image);
+                        sIPCameraURL = sAddress;
+                        sURLSuffix = (string)Suffixes[i];
+                        WebCamIPTypeOfCamera = (IPCameraType)Types[i];
+                        sIP = Address.Host;
+                        sPort = Address.Port.ToString();
+                        sUsername = checkBox_IsAuth.Checked ? txb_UserNamePsw.Text : "";
+                        sPassword = checkBox_IsAuth.Checked ? textBox4.Text : "";
+                        iPictureW = pictureBox1.Image.Width;
+                        iPictureH = pictureBox1.Image.Height;
+                        // "Camera Default", or no pick, keeps the frame's own size.
+                        iPictureSizeW = iPictureW;
+                        iPictureSizeH = iPictureH;
+                        string[] Size = comboBoxVR.Text.Split('x');
+                        if (Size.Length == 2)
+                        {
+                            int.TryParse(Size[0], out iPictureSizeW);
+                            int.TryParse(Size[1], out iPictureSizeH);
+                        }
+                        bCameraWasPreviewedsuccessfully = true;
+                    }
+                }
+                Stream.Stop();
+            }
+
+            buttonAddCamera_Click(sender, e);
+        }
+
+        private void checkBoxUseUDP_CheckedChanged(object sender, EventArgs e)
+        {
+            bUseUDP = checkBoxUseUDP.Checked;
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("Use UDP: an rtsp:// camera is previewed over UDP instead of TCP. UDP has less delay but can lose frames; leave it unticked if the preview fails.", "Multiple Camera Monitor", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
         /// <summary>
         /// Fills the maker drop-down in the order listed, which is roughly alphabetical, and leaves
         /// the first entry selected. Nothing clears the list first, so each call appends a full
