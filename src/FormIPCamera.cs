@@ -90,9 +90,11 @@ namespace ScreenBackTrackerServer
             Uri Address;
             if (Uri.TryCreate(sAddress, UriKind.Absolute, out Address))
             {
+                // Uri knows no default port for rtsp://; 554 is its well-known one.
+                string sAddressPort = Address.Port == -1 ? "554" : Address.Port.ToString();
                 RTSPStream Stream = new RTSPStream();
                 Stream.s_IP = Address.Host;
-                Stream.s_Port = Address.Port.ToString();
+                Stream.s_Port = sAddressPort;
                 Stream.Start();
                 for (int i = 0; i < Suffixes.Count && !bCameraWasPreviewedsuccessfully; i++)
                 {
@@ -115,7 +117,7 @@ namespace ScreenBackTrackerServer
                         sURLSuffix = (string)Suffixes[i];
                         WebCamIPTypeOfCamera = (IPCameraType)Types[i];
                         sIP = Address.Host;
-                        sPort = Address.Port.ToString();
+                        sPort = sAddressPort;
                         sUsername = checkBox_IsAuth.Checked ? txb_UserNamePsw.Text : "";
                         sPassword = checkBox_IsAuth.Checked ? textBox4.Text : "";
                         iPictureW = pictureBox1.Image.Width;
