@@ -103,7 +103,7 @@ namespace ScreenBackTrackerServer
                     {
                         sURL = Address.Scheme + "://" + Uri.EscapeDataString(txb_UserNamePsw.Text) + ":" + Uri.EscapeDataString(textBox4.Text) + "@" + sURL.Substring(Address.Scheme.Length + 3);
                     }
-                    // ffmpeg's RTSP client takes the transport from the URL's ?udp or ?tcp option.
+                    // The URL's ?udp or ?tcp option asks ffmpeg for that RTSP transport.
                     if (Address.Scheme == "rtsp")
                     {
                         sURL += (sURL.Contains("?") ? "&" : "?") + (bUseUDP ? "udp" : "tcp");
