@@ -109,8 +109,7 @@ namespace ScreenBackTrackerServer
                         sURL += (sURL.Contains("?") ? "&" : "?") + (bUseUDP ? "udp" : "tcp");
                     }
                     Stream.s_URL = sURL;
-                    Stream.Grab_Image_From_RTSP_Stream();
-                    if (File.Exists(Stream.s_Path_To_Image))
+                    if (Stream.Grab_Image_From_RTSP_Stream())
                     {
                         pictureBox1.Image = Image.FromFile(Stream.s_Path_To_Image);
                         sIPCameraURL = sAddress;

@@ -73,6 +73,7 @@ namespace ScreenBackTrackerServer {
 
       //**** get the image ****
       this.ExecuteFFmpegToLogFileAndDontWait(s_cmd);
+      b_ReturnImage = File.Exists(s_Path);
       return b_ReturnImage;
     }
 
@@ -113,15 +114,18 @@ namespace ScreenBackTrackerServer {
         // started here.
         EndProcessTree(@"ffmpeg.exe");
       }
+      proc.Dispose();
     }
 
     private static void EndProcessTree(string imageName) {
-      Process.Start(new ProcessStartInfo {
+      var proc = Process.Start(new ProcessStartInfo {
         FileName = "taskkill",
         Arguments = string.Format(@"/im {0} /f /t", imageName),
         CreateNoWindow = true,
         UseShellExecute = false
-      }).WaitForExit();
+      });
+      proc.WaitForExit();
+      proc.Dispose();
     }
 
     //************************************************************************

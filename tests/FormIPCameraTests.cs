@@ -77,6 +77,11 @@ namespace ScreenBackTrackerServer.Tests
             Assert.Equal(0, Brands.SelectedIndex);
             Assert.Equal("Select Camera Manufacturer", Brands.Text);
             Assert.Equal(1, Brands.Items.Cast<string>().Count(b => b == "Axis"));
+
+            // Picking a maker: OK and Cancel stand clear of the maker box.
+            Find<TabControl>("tabControl1").SelectedIndex = 0;
+            Rectangle Picker = Brands.RectangleToScreen(Brands.ClientRectangle);
+            Assert.All(new[] { "btn_OK", "btn_Cancel" }, b => Assert.False(Picker.IntersectsWith(Find<Button>(b).RectangleToScreen(Find<Button>(b).ClientRectangle))));
         }
 
         [Fact]
