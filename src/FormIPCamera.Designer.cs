@@ -29,7 +29,7 @@ namespace ScreenBackTrackerServer {
             this.btn_OK = new System.Windows.Forms.Button();
             this.txb_Url = new System.Windows.Forms.MaskedTextBox();
             this.checkBox_IsAuth = new System.Windows.Forms.CheckBox();
-            this.txb_UserNamePsw = new System.Windows.Forms.TextBox();
+            this.txb_UserName = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.checkBoxUseUDP = new System.Windows.Forms.CheckBox();
             this.comboBoxBrands = new System.Windows.Forms.ComboBox();
@@ -38,9 +38,9 @@ namespace ScreenBackTrackerServer {
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
-            this.textBox4 = new System.Windows.Forms.TextBox();
-            this.textBox5 = new System.Windows.Forms.TextBox();
+            this.btn_UDPHelp = new System.Windows.Forms.Button();
+            this.txb_Password = new System.Windows.Forms.TextBox();
+            this.txb_DisplayName = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
@@ -101,15 +101,15 @@ namespace ScreenBackTrackerServer {
             this.checkBox_IsAuth.TabIndex = 5;
             this.checkBox_IsAuth.Text = "User Name or Password is required";
             this.checkBox_IsAuth.UseVisualStyleBackColor = true;
-            this.checkBox_IsAuth.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.checkBox_IsAuth.CheckedChanged += new System.EventHandler(this.checkBox_IsAuth_CheckedChanged);
             // 
-            // txb_UserNamePsw
+            // txb_UserName
             // 
-            this.txb_UserNamePsw.Enabled = false;
-            this.txb_UserNamePsw.Location = new System.Drawing.Point(29, 168);
-            this.txb_UserNamePsw.Name = "txb_UserNamePsw";
-            this.txb_UserNamePsw.Size = new System.Drawing.Size(183, 20);
-            this.txb_UserNamePsw.TabIndex = 6;
+            this.txb_UserName.Enabled = false;
+            this.txb_UserName.Location = new System.Drawing.Point(29, 168);
+            this.txb_UserName.Name = "txb_UserName";
+            this.txb_UserName.Size = new System.Drawing.Size(183, 20);
+            this.txb_UserName.TabIndex = 6;
             // 
             // label2
             // 
@@ -185,32 +185,32 @@ namespace ScreenBackTrackerServer {
             this.label5.TabIndex = 1;
             this.label5.Text = "Video Resolution && Rotate";
             // 
-            // button1
+            // btn_UDPHelp
             // 
-            this.button1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button1.Location = new System.Drawing.Point(186, 97);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(26, 23);
-            this.button1.TabIndex = 3;
-            this.button1.Text = "?";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btn_UDPHelp.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btn_UDPHelp.Location = new System.Drawing.Point(186, 97);
+            this.btn_UDPHelp.Name = "btn_UDPHelp";
+            this.btn_UDPHelp.Size = new System.Drawing.Size(26, 23);
+            this.btn_UDPHelp.TabIndex = 3;
+            this.btn_UDPHelp.Text = "?";
+            this.btn_UDPHelp.UseVisualStyleBackColor = true;
+            this.btn_UDPHelp.Click += new System.EventHandler(this.btn_UDPHelp_Click);
             // 
-            // textBox4
+            // txb_Password
             // 
-            this.textBox4.Enabled = false;
-            this.textBox4.Location = new System.Drawing.Point(29, 194);
-            this.textBox4.Name = "textBox4";
-            this.textBox4.Size = new System.Drawing.Size(183, 20);
-            this.textBox4.TabIndex = 6;
-            this.textBox4.UseSystemPasswordChar = true;
+            this.txb_Password.Enabled = false;
+            this.txb_Password.Location = new System.Drawing.Point(29, 194);
+            this.txb_Password.Name = "txb_Password";
+            this.txb_Password.Size = new System.Drawing.Size(183, 20);
+            this.txb_Password.TabIndex = 6;
+            this.txb_Password.UseSystemPasswordChar = true;
             // 
-            // textBox5
+            // txb_DisplayName
             // 
-            this.textBox5.Location = new System.Drawing.Point(29, 28);
-            this.textBox5.Name = "textBox5";
-            this.textBox5.Size = new System.Drawing.Size(183, 20);
-            this.textBox5.TabIndex = 0;
+            this.txb_DisplayName.Location = new System.Drawing.Point(29, 28);
+            this.txb_DisplayName.Name = "txb_DisplayName";
+            this.txb_DisplayName.Size = new System.Drawing.Size(183, 20);
+            this.txb_DisplayName.TabIndex = 0;
             // 
             // label6
             // 
@@ -278,17 +278,17 @@ namespace ScreenBackTrackerServer {
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.label6);
-            this.Controls.Add(this.textBox5);
-            this.Controls.Add(this.textBox4);
+            this.Controls.Add(this.txb_DisplayName);
+            this.Controls.Add(this.txb_Password);
             this.Controls.Add(this.checkBoxUseUDP);
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.txb_UserNamePsw);
+            this.Controls.Add(this.txb_UserName);
             this.Controls.Add(this.checkBox_IsAuth);
             this.Controls.Add(this.txb_Url);
             this.Controls.Add(this.btn_OK);
             this.Controls.Add(this.btn_Cancel);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btn_UDPHelp);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -314,7 +314,7 @@ namespace ScreenBackTrackerServer {
         private System.Windows.Forms.Button btn_OK;
         private System.Windows.Forms.MaskedTextBox txb_Url;
         private System.Windows.Forms.CheckBox checkBox_IsAuth;
-        private System.Windows.Forms.TextBox txb_UserNamePsw;
+        private System.Windows.Forms.TextBox txb_UserName;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.CheckBox checkBoxUseUDP;
         private System.Windows.Forms.ComboBox comboBoxBrands;
@@ -323,9 +323,9 @@ namespace ScreenBackTrackerServer {
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.TextBox textBox4;
-        private System.Windows.Forms.TextBox textBox5;
+        private System.Windows.Forms.Button btn_UDPHelp;
+        private System.Windows.Forms.TextBox txb_Password;
+        private System.Windows.Forms.TextBox txb_DisplayName;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;

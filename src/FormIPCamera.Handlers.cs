@@ -53,7 +53,7 @@ namespace ScreenBackTrackerServer
         {
             // Checks run in order: non-empty name, successful preview, then a unique name, and the
             // first failure shows a message and returns.
-            if (textBox5.Text.Length == 0)
+            if (txb_DisplayName.Text.Length == 0)
             {
                 MessageBox.Show("Please type in the display name.", "Multiple Camera Monitor", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -71,7 +71,7 @@ namespace ScreenBackTrackerServer
             foreach (WebCam w in frmMain.ArrayListRegisteredPCs)
             {
                 sTemp1 = w.sDisplayName.ToUpper();
-                sTemp2 = textBox5.Text.ToUpper();
+                sTemp2 = txb_DisplayName.Text.ToUpper();
                 if (sTemp1 == sTemp2)
                 {
                     bNameAlreadyExists = true;
@@ -87,7 +87,7 @@ namespace ScreenBackTrackerServer
 
             frmMain.nrcNewWebcamIP = new WebCam();
             frmMain.nrcNewWebcamIP.CameraType = WebcamType.wt_IP;
-            frmMain.nrcNewWebcamIP.sDisplayName = textBox5.Text;
+            frmMain.nrcNewWebcamIP.sDisplayName = txb_DisplayName.Text;
             frmMain.nrcNewWebcamIP.sDeviceName = "";
             frmMain.nrcNewWebcamIP.sIPCameraURL = sIPCameraURL;
             frmMain.nrcNewWebcamIP.sURLSuffix = sURLSuffix;
@@ -128,10 +128,10 @@ namespace ScreenBackTrackerServer
             this.Close();
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void checkBox_IsAuth_CheckedChanged(object sender, EventArgs e)
         {
-            txb_UserNamePsw.Enabled = (checkBox_IsAuth.Checked);
-            textBox4.Enabled = (checkBox_IsAuth.Checked);
+            txb_UserName.Enabled = (checkBox_IsAuth.Checked);
+            txb_Password.Enabled = (checkBox_IsAuth.Checked);
         }
     }
 }

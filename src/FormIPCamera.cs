@@ -101,7 +101,7 @@ namespace ScreenBackTrackerServer
                     string sURL = sAddress + Suffixes[i];
                     if (checkBox_IsAuth.Checked)
                     {
-                        sURL = Address.Scheme + "://" + Uri.EscapeDataString(txb_UserNamePsw.Text) + ":" + Uri.EscapeDataString(textBox4.Text) + "@" + sURL.Substring(Address.Scheme.Length + 3);
+                        sURL = Address.Scheme + "://" + Uri.EscapeDataString(txb_UserName.Text) + ":" + Uri.EscapeDataString(txb_Password.Text) + "@" + sURL.Substring(Address.Scheme.Length + 3);
                     }
                     // The URL's ?udp or ?tcp option asks ffmpeg for that RTSP transport.
                     if (Address.Scheme == "rtsp")
@@ -117,8 +117,8 @@ namespace ScreenBackTrackerServer
                         WebCamIPTypeOfCamera = (IPCameraType)Types[i];
                         sIP = Address.Host;
                         sPort = sAddressPort;
-                        sUsername = checkBox_IsAuth.Checked ? txb_UserNamePsw.Text : "";
-                        sPassword = checkBox_IsAuth.Checked ? textBox4.Text : "";
+                        sUsername = checkBox_IsAuth.Checked ? txb_UserName.Text : "";
+                        sPassword = checkBox_IsAuth.Checked ? txb_Password.Text : "";
                         iPictureW = pictureBox1.Image.Width;
                         iPictureH = pictureBox1.Image.Height;
                         // "Camera Default", or no pick, keeps the frame's own size.
@@ -144,7 +144,7 @@ namespace ScreenBackTrackerServer
             bUseUDP = checkBoxUseUDP.Checked;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_UDPHelp_Click(object sender, EventArgs e)
         {
             MessageBox.Show("Use UDP: an rtsp:// camera is previewed over UDP instead of TCP. UDP has less delay but can lose frames; leave it unticked if the preview fails.", "Multiple Camera Monitor", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }

@@ -34,7 +34,7 @@ namespace ScreenBackTrackerServer.Tests
 
         private List<string> PressOK(string Name, string Source)
         {
-            Find<TextBox>("textBox5").Text = Name;
+            Find<TextBox>("txb_DisplayName").Text = Name;
             Find<MaskedTextBox>("txb_Url").Text = Source;
             return Support.ClosingMessageBoxes(() => Find<Button>("btn_OK").PerformClick());
         }
@@ -54,7 +54,7 @@ namespace ScreenBackTrackerServer.Tests
                     Shown.Add(Dialog);
                     if (Shown.Count == 1)
                     {
-                        Support.Find<TextBox>(Dialog, "textBox5").Text = "Door";
+                        Support.Find<TextBox>(Dialog, "txb_DisplayName").Text = "Door";
                         Support.Find<MaskedTextBox>(Dialog, "txb_Url").Text = Camera.Address + "/still.jpg";
                         Support.Find<Button>(Dialog, "btn_OK").PerformClick();
                     }
@@ -155,18 +155,18 @@ namespace ScreenBackTrackerServer.Tests
         public void Login_TheBoxEnablesUserNameAndPassword()
         {
             CheckBox Login = Find<CheckBox>("checkBox_IsAuth");
-            Assert.False(Find<TextBox>("txb_UserNamePsw").Enabled);
+            Assert.False(Find<TextBox>("txb_UserName").Enabled);
             Login.Checked = true;
-            Assert.True(Find<TextBox>("txb_UserNamePsw").Enabled);
-            Assert.True(Find<TextBox>("textBox4").Enabled);
+            Assert.True(Find<TextBox>("txb_UserName").Enabled);
+            Assert.True(Find<TextBox>("txb_Password").Enabled);
             Login.Checked = false;
-            Assert.False(Find<TextBox>("textBox4").Enabled);
+            Assert.False(Find<TextBox>("txb_Password").Enabled);
         }
 
         [Fact]
         public void UseUDP_HelpExplainsItAndThePreviewAsksForThatTransport()
         {
-            Assert.Contains("UDP", Support.ClosingMessageBoxes(() => Find<Button>("button1").PerformClick()).Single());
+            Assert.Contains("UDP", Support.ClosingMessageBoxes(() => Find<Button>("btn_UDPHelp").PerformClick()).Single());
 
             List<string> Transports = new List<string>();
             using (TestServer Camera = new TestServer(Stream => Transports.Add(RtspSetupTransport(Stream))))
@@ -237,8 +237,8 @@ namespace ScreenBackTrackerServer.Tests
             using (TestCamera Camera = new TestCamera("/snap", 64, 48, "admin", "p@ss"))
             {
                 Find<CheckBox>("checkBox_IsAuth").Checked = true;
-                Find<TextBox>("txb_UserNamePsw").Text = "admin";
-                Find<TextBox>("textBox4").Text = "p@ss";
+                Find<TextBox>("txb_UserName").Text = "admin";
+                Find<TextBox>("txb_Password").Text = "p@ss";
                 Assert.Empty(PressOK("Yard", Camera.Address + "/snap"));
 
                 WebCam Added = frmMain.nrcNewWebcamIP;
