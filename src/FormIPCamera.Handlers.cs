@@ -65,14 +65,11 @@ namespace ScreenBackTrackerServer
                 return;
             }
 
-            string sTemp1, sTemp2;
             bool bNameAlreadyExists = false;
             // The name comparison ignores case, so "Door" and "DOOR" count as duplicates.
             foreach (WebCam w in frmMain.ArrayListRegisteredPCs)
             {
-                sTemp1 = w.sDisplayName.ToUpper();
-                sTemp2 = txb_DisplayName.Text.ToUpper();
-                if (sTemp1 == sTemp2)
+                if (w.sDisplayName.ToUpper() == txb_DisplayName.Text.ToUpper())
                 {
                     bNameAlreadyExists = true;
                     break;

@@ -101,7 +101,7 @@ namespace ScreenBackTrackerServer
                     string sURL = sAddress + Suffixes[i];
                     if (checkBox_IsAuth.Checked)
                     {
-                        sURL = Address.Scheme + "://" + Uri.EscapeDataString(txb_UserName.Text) + ":" + Uri.EscapeDataString(txb_Password.Text) + "@" + sURL.Substring(Address.Scheme.Length + 3);
+                        sURL = Address.Scheme + Uri.SchemeDelimiter + Uri.EscapeDataString(txb_UserName.Text) + ":" + Uri.EscapeDataString(txb_Password.Text) + "@" + sURL.Substring(Address.Scheme.Length + Uri.SchemeDelimiter.Length);
                     }
                     // The URL's ?udp or ?tcp option asks ffmpeg for that RTSP transport.
                     if (Address.Scheme == "rtsp")

@@ -45,8 +45,6 @@ namespace ScreenBackTrackerServer {
     }
 
     public bool Grab_Image_From_RTSP_Stream() {
-      bool b_ReturnImage = false;
-
       string s_UniqueFileName = "RTSP_" + this.s_IP.Replace(".", "_") + "_" + this.s_Port + "_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm_ss_fff") + ".jpg";
       
       string s_Path = String.Format("{0}\\{1}", ScreenBackTrackerServer.Properties.Settings.Default.s_Temp_Path, s_UniqueFileName);
@@ -73,8 +71,7 @@ namespace ScreenBackTrackerServer {
 
       //**** get the image ****
       this.ExecuteFFmpegToLogFileAndDontWait(s_cmd);
-      b_ReturnImage = File.Exists(s_Path);
-      return b_ReturnImage;
+      return File.Exists(s_Path);
     }
 
     public void ExecuteFFmpegToLogFile(string sCmd) {
@@ -90,7 +87,6 @@ namespace ScreenBackTrackerServer {
       };
       proc.Start();
       proc.WaitForExit();
-      int rc = proc.ExitCode;
       proc.Dispose();
     }
 
