@@ -202,7 +202,7 @@ namespace ScreenBackTrackerServer {
             this.txb_Password.Location = new System.Drawing.Point(29, 194);
             this.txb_Password.Name = "txb_Password";
             this.txb_Password.Size = new System.Drawing.Size(183, 20);
-            this.txb_Password.TabIndex = 6;
+            this.txb_Password.TabIndex = 7;
             this.txb_Password.UseSystemPasswordChar = true;
             // 
             // txb_DisplayName
